@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class UIController : MonoBehaviour
+{
+
+	/// <summary>
+	/// Unity serializes these public fields; any left unassigned stay null.
+	/// </summary>
+	public InfoController info;
+	public MapController map;
+}
