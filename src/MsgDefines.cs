@@ -49,7 +49,7 @@ namespace Com.Communication
     }
     private int _level;
     [global::ProtoBuf.ProtoMember(6, IsRequired = false, Name=@"level", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int level
     {
       get { return _level; }
@@ -57,7 +57,7 @@ namespace Com.Communication
     }
     private int _jingjieLev;
     [global::ProtoBuf.ProtoMember(7, IsRequired = false, Name=@"jingjieLev", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int jingjieLev
     {
       get { return _jingjieLev; }
@@ -65,7 +65,7 @@ namespace Com.Communication
     }
     private int _yueliLev;
     [global::ProtoBuf.ProtoMember(8, IsRequired = false, Name=@"yueliLev", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int yueliLev
     {
       get { return _yueliLev; }
@@ -81,7 +81,7 @@ namespace Com.Communication
     }
     private int _zhiwei;
     [global::ProtoBuf.ProtoMember(10, IsRequired = false, Name=@"zhiwei", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int zhiwei
     {
       get { return _zhiwei; }
@@ -123,7 +123,7 @@ namespace Com.Communication
     }
     private int _dictlogindateid;
     [global::ProtoBuf.ProtoMember(4, IsRequired = false, Name=@"dictlogindateid", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int dictlogindateid
     {
       get { return _dictlogindateid; }
@@ -131,7 +131,7 @@ namespace Com.Communication
     }
     private int _logincount;
     [global::ProtoBuf.ProtoMember(5, IsRequired = false, Name=@"logincount", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int logincount
     {
       get { return _logincount; }
@@ -198,7 +198,7 @@ namespace Com.Communication
   {
     private int _errorCode;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"errorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int errorCode
     {
       get { return _errorCode; }
@@ -206,7 +206,7 @@ namespace Com.Communication
     }
     private int _loginRet;
     [global::ProtoBuf.ProtoMember(2, IsRequired = false, Name=@"loginRet", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int loginRet
     {
       get { return _loginRet; }
@@ -240,7 +240,7 @@ namespace Com.Communication
   {
     private int _registerRet;
     [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"registerRet", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
-    [global::System.ComponentModel.DefaultValue((int)0)]
+    [global::System.ComponentModel.DefaultValue(0)]
     public int registerRet
     {
       get { return _registerRet; }

@@ -50,7 +50,7 @@ namespace Com.Communication
         /// written.
         /// </summary>
         [ProtoMember(2, IsRequired = false, Name = @"isWin", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int isWin
         {
             get { return _isWin; }
@@ -185,7 +185,7 @@ namespace Com.Communication
         private int _isWin;
 
         [ProtoMember(2, IsRequired = false, Name = @"isWin", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int isWin
         {
             get { return _isWin; }
@@ -203,7 +203,7 @@ namespace Com.Communication
         private int _targetLev;
 
         [ProtoMember(4, IsRequired = false, Name = @"targetLev", DataFormat = DataFormat.TwosComplement)]
-        [DefaultValue((int)0)]
+        [DefaultValue(0)]
         public int targetLev
         {
             get { return _targetLev; }
